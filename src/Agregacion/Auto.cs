@@ -66,9 +66,9 @@ namespace Agregacion
             caja.Color = "Rojo";
             Motor potencia = new Motor();
             potencia.Cv = 500;
-            Rueda neumatico = new Rueda();
-            neumatico.Neumatico = "300";
-            Auto prototipo = new Auto(caja, potencia, neumatico, neumatico, neumatico, neumatico);
+            Rueda rueda = new Rueda();
+            rueda.Neumatico = "300";
+            Auto prototipo = new Auto(caja, potencia, rueda, rueda, rueda, rueda);
             Console.WriteLine("Dime lo que sabes ahora de prototipo " + prototipo);
             Console.WriteLine("Número de Carrocerías producidas: {0} ", Carroceria.Contador);
             Console.ReadLine();
